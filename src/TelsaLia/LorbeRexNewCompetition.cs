@@ -1,5 +1,4 @@
 using LorbeRex.Database;
-using LunarParser;
 using SharpLogger;
 using Newtonsoft.Json;
 using SuperXML;

@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using SuperXML;
-using LorbeRex.Common;
 using SharpLogger;
 
 namespace TelsaLia
