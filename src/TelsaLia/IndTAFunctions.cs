@@ -235,17 +235,56 @@ namespace TelsaLia
             }
         }
 
+        /// <summary>
+        /// Reads the class list from the first sheet of an .xls or .xlsx workbook: one header row,
+        /// then one row per class and discipline with the columns in the order of the members of
+        /// IndTAZaldanorMapping.ClassDiscipline. A yes/no cell is yes when it reads "yes" in any case.
+        /// </summary>
         private static IndTAZaldanorMapping GetIndTADisciplinesAndClassesFromXls(string IndTAExcelFile)
         {
             try
             {
-                return null;
+                // .xls workbooks name code pages that .NET only knows once this provider is registered.
+                System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+                IndTAZaldanorMapping mapping = new IndTAZaldanorMapping();
+                using (var stream = System.IO.File.Open(IndTAExcelFile, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (var reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+                {
+                    reader.Read();
+                    while (reader.Read())
+                    {
+                        mapping.Mapping.Add(new IndTAZaldanorMapping.ClassDiscipline()
+                        {
+                            Class = GetCell(reader, 0),
+                            Discipline = GetCell(reader, 1),
+                            ZaldanorTypeLevelGender = GetCell(reader, 2),
+                            ShortProgram = GetCell(reader, 3).ToLower() == "yes",
+                            FreeSkating = GetCell(reader, 4).ToLower() == "yes",
+                            PerformanceSP = GetCell(reader, 5),
+                            PerformanceFS = GetCell(reader, 6),
+                            WarmupSP = GetCell(reader, 7),
+                            WarmupFS = GetCell(reader, 8),
+                            HasHalfTimeSP = GetCell(reader, 9).ToLower() == "yes",
+                            HasHalfTimeFS = GetCell(reader, 10).ToLower() == "yes"
+                        });
+                    }
+                }
+                Logger.Log(String.Format("Read {0} classes from '{1}'", mapping.Mapping.Count, IndTAExcelFile));
+                return mapping;
             }
             catch (Exception ex)
             {
                 Logger.Log(ex);
             }
             return null;
+        }
+
+        /// <summary>
+        /// The cell's text without surrounding spaces; an empty cell gives "".
+        /// </summary>
+        private static string GetCell(ExcelDataReader.IExcelDataReader reader, int column)
+        {
+            return Convert.ToString(reader.GetValue(column)).Trim();
         }
 
         /// <summary>

@@ -54,6 +54,26 @@ namespace TelsaLia.Tests
         }
 
         [Fact]
+        public void MappingFileIsBuiltFromTheClassListWorkbook()
+        {
+            string folder = TestFiles.NewFolder();
+            LorbeRexAllSegments.CreateAllSegmentsXml(TestFiles.AllSegments(), folder + "overview.xml");
+            Assert.True(IndTAFunctions.CreateIndTAZaldanorSegmentMappingXML(TestFiles.Data("classes.xls"), folder + "overview.xml", folder + "mapping.xml"));
+
+            IndTALorbeRexSegmentSettings mappings = IndTAFunctions.LoadIndTAZaldanorMappings(folder + "mapping.xml");
+            Assert.Equal(new[] { "SRF", "PJT" }, mappings.Disciplines.Select(x => x.ZALDANORTypeLevelGender));
+            IndTALorbeRexDisciplines singles = mappings.GetDiscipline("Singelåkning", "Ungdom 13 Flickor");
+            Assert.Equal(new[] { ("Short Program", "SP", "2:20", "04:00", false), ("Free Skating", "FS", "2:50", "05:00", true) },
+                         singles.Segments.Select(x => (x.Scp_Name, x.Scp_Snam, x.PerfTime, x.WarmupTime, x.HalfTime)));
+            IndTALorbeRexSegment pairs = Assert.Single(mappings.GetDiscipline("Paråkning", "Juniorpar").Segments);
+            Assert.Equal(("FS", null, "06:00", true), (pairs.Scp_Snam, pairs.PerfTime, pairs.WarmupTime, pairs.HalfTime));
+            Assert.Equal(0, singles.MaxCompetitorsInWUG);
+
+            Assert.False(IndTAFunctions.CreateIndTAZaldanorSegmentMappingXML(folder + "missing.xls", folder + "overview.xml", folder + "mapping2.xml"));
+            Assert.False(File.Exists(folder + "mapping2.xml"));
+        }
+
+        [Fact]
         public void EntriesExportIsReadWithTeamsAsPersons()
         {
             IndTAEntriesExport export = IndTAFunctions.GetIndTAExportEntries(TestFiles.Data("entries.xml"));
