@@ -238,7 +238,7 @@ namespace TelsaLia
         /// <summary>
         /// Reads the class list from the first sheet of an .xls or .xlsx workbook: one header row,
         /// then one row per class and discipline with the columns in the order of the members of
-        /// IndTAZaldanorMapping.ClassDiscipline. A yes/no cell is yes when it reads "yes" in any case.
+        /// IndTAZaldanorMapping.ClassDiscipline.
         /// </summary>
         private static IndTAZaldanorMapping GetIndTADisciplinesAndClassesFromXls(string IndTAExcelFile)
         {
@@ -258,14 +258,14 @@ namespace TelsaLia
                             Class = GetCell(reader, 0),
                             Discipline = GetCell(reader, 1),
                             ZaldanorTypeLevelGender = GetCell(reader, 2),
-                            ShortProgram = GetCell(reader, 3).ToLower() == "yes",
-                            FreeSkating = GetCell(reader, 4).ToLower() == "yes",
+                            ShortProgram = IsYes(reader, 3),
+                            FreeSkating = IsYes(reader, 4),
                             PerformanceSP = GetCell(reader, 5),
                             PerformanceFS = GetCell(reader, 6),
                             WarmupSP = GetCell(reader, 7),
                             WarmupFS = GetCell(reader, 8),
-                            HasHalfTimeSP = GetCell(reader, 9).ToLower() == "yes",
-                            HasHalfTimeFS = GetCell(reader, 10).ToLower() == "yes"
+                            HasHalfTimeSP = IsYes(reader, 9),
+                            HasHalfTimeFS = IsYes(reader, 10)
                         });
                     }
                 }
@@ -285,6 +285,14 @@ namespace TelsaLia
         private static string GetCell(ExcelDataReader.IExcelDataReader reader, int column)
         {
             return Convert.ToString(reader.GetValue(column)).Trim();
+        }
+
+        /// <summary>
+        /// A yes/no cell is yes when it reads "yes" in any case.
+        /// </summary>
+        private static bool IsYes(ExcelDataReader.IExcelDataReader reader, int column)
+        {
+            return GetCell(reader, column).ToLower() == "yes";
         }
 
         /// <summary>
