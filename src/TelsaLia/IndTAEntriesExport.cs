@@ -1,20 +1,21 @@
 namespace TelsaLia
 {
     /// <summary>
-    /// The federation's entries export, read by IndTAFunctions.GetIndTAExportEntries.
+    /// The federation's entries export, read by IndTAFunctions.GetIndTAExportEntries. Its event
+    /// header and organizations have the shape of the results file's, so they use those classes.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false)]
     public partial class IndTAEntriesExport
     {
 
-        private IndTAEntriesExportEventHeader eventHeaderField = new IndTAEntriesExportEventHeader();
+        private IndTAEntriesImportEventHeader eventHeaderField = new IndTAEntriesImportEventHeader();
 
         private IndTAEntriesExportCompetitionHeader competitionHeaderField = new IndTAEntriesExportCompetitionHeader();
 
         private IndTAEntriesExportClassDiscipline[] classDisciplinesField;
 
-        public IndTAEntriesExportEventHeader EventHeader
+        public IndTAEntriesImportEventHeader EventHeader
         {
             get
             {
@@ -53,26 +54,6 @@ namespace TelsaLia
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    public partial class IndTAEntriesExportEventHeader
-    {
-
-        private string idField;
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Id
-        {
-            get
-            {
-                return this.idField;
-            }
-            set
-            {
-                this.idField = value;
-            }
-        }
-    }
-
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public partial class IndTAEntriesExportCompetitionHeader
     {
 
@@ -88,7 +69,7 @@ namespace TelsaLia
 
         private string competitionRinkField;
 
-        private IndTAEntriesExportCompetitionHeaderCompetitionOrganization competitionOrganizationField = new IndTAEntriesExportCompetitionHeaderCompetitionOrganization();
+        private IndTAEntriesImportCompetitionHeaderCompetitionOrganization competitionOrganizationField = new IndTAEntriesImportCompetitionHeaderCompetitionOrganization();
 
         private string idField;
 
@@ -164,7 +145,7 @@ namespace TelsaLia
             }
         }
 
-        public IndTAEntriesExportCompetitionHeaderCompetitionOrganization CompetitionOrganization
+        public IndTAEntriesImportCompetitionHeaderCompetitionOrganization CompetitionOrganization
         {
             get
             {
@@ -175,26 +156,6 @@ namespace TelsaLia
                 this.competitionOrganizationField = value;
             }
         }
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Id
-        {
-            get
-            {
-                return this.idField;
-            }
-            set
-            {
-                this.idField = value;
-            }
-        }
-    }
-
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    public partial class IndTAEntriesExportCompetitionHeaderCompetitionOrganization
-    {
-
-        private string idField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Id
@@ -317,7 +278,7 @@ namespace TelsaLia
 
         private string musicFSField;
 
-        private IndTAEntriesExportClassDisciplinePersonOrganization organizationField = new IndTAEntriesExportClassDisciplinePersonOrganization();
+        private IndTAEntriesImportClassDisciplineResultOrganization organizationField = new IndTAEntriesImportClassDisciplineResultOrganization();
 
         private IndTAEntriesExportClassDisciplinePersonDistrict districtField = new IndTAEntriesExportClassDisciplinePersonDistrict();
 
@@ -455,7 +416,7 @@ namespace TelsaLia
             }
         }
 
-        public IndTAEntriesExportClassDisciplinePersonOrganization Organization
+        public IndTAEntriesImportClassDisciplineResultOrganization Organization
         {
             get
             {
@@ -489,57 +450,6 @@ namespace TelsaLia
             set
             {
                 this.pPCEntriesField = value;
-            }
-        }
-    }
-
-    /// <summary>
-    /// Also the organization of officials and teams.
-    /// </summary>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    public partial class IndTAEntriesExportClassDisciplinePersonOrganization
-    {
-
-        private string organizationNameField;
-
-        private string organizationShortField;
-
-        private string idField;
-
-        public string OrganizationName
-        {
-            get
-            {
-                return this.organizationNameField;
-            }
-            set
-            {
-                this.organizationNameField = value;
-            }
-        }
-
-        public string OrganizationShort
-        {
-            get
-            {
-                return this.organizationShortField;
-            }
-            set
-            {
-                this.organizationShortField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Id
-        {
-            get
-            {
-                return this.idField;
-            }
-            set
-            {
-                this.idField = value;
             }
         }
     }
@@ -623,7 +533,7 @@ namespace TelsaLia
 
         private string representingField;
 
-        private IndTAEntriesExportClassDisciplinePersonOrganization organizationField = new IndTAEntriesExportClassDisciplinePersonOrganization();
+        private IndTAEntriesImportClassDisciplineResultOrganization organizationField = new IndTAEntriesImportClassDisciplineResultOrganization();
 
         private IndTAEntriesExportClassDisciplinePersonDistrict districtField = new IndTAEntriesExportClassDisciplinePersonDistrict();
 
@@ -711,7 +621,7 @@ namespace TelsaLia
             }
         }
 
-        public IndTAEntriesExportClassDisciplinePersonOrganization Organization
+        public IndTAEntriesImportClassDisciplineResultOrganization Organization
         {
             get
             {
@@ -751,7 +661,7 @@ namespace TelsaLia
 
         private string musicFSField;
 
-        private IndTAEntriesExportClassDisciplinePersonOrganization organizationField = new IndTAEntriesExportClassDisciplinePersonOrganization();
+        private IndTAEntriesImportClassDisciplineResultOrganization organizationField = new IndTAEntriesImportClassDisciplineResultOrganization();
 
         private IndTAEntriesExportClassDisciplinePersonPPCEntry[] pPCEntriesField;
 
@@ -805,7 +715,7 @@ namespace TelsaLia
             }
         }
 
-        public IndTAEntriesExportClassDisciplinePersonOrganization Organization
+        public IndTAEntriesImportClassDisciplineResultOrganization Organization
         {
             get
             {
