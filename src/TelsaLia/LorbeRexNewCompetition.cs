@@ -242,6 +242,7 @@ namespace TelsaLia
                                     // PCT_NAT empty, and GetRepresenting returns that for "nat".
                                     if (person.Nationality.ToLower() == sIndTASweNation)
                                         jInfo.pct.PCT_NAT = "SWE";
+                                    jInfo.pct.PCT_REGNO = person.District.DistrictShort;
 
                                     jInfo.pct.PCT_EXTDT = person.IdrottOnlineID.ToString();
                                     jInfo.Role = person.Role;

@@ -167,7 +167,7 @@ namespace TelsaLia.Tests
             Assert.True(DrawJudges(entries, eDrawJudgesOrder.DRAW_JUDGES_SAME_ORDER_AS_IN_ARRAY));
             LorbeRexSegment singlesFs = entries.Event.Categories[0].Segments[1];
             Assert.Equal((57m, "SKG", 58m, "", 0m), (singlesFs.SCP_JID01, singlesFs.SCP_JNAT01, singlesFs.SCP_JID02, singlesFs.SCP_JNAT02, singlesFs.SCP_JID03));
-            Assert.Equal((56m, "SKF", 59m), (singlesFs.SCP_JID16, singlesFs.SCP_JNAT16, singlesFs.SCP_JID17));
+            Assert.Equal((56m, "SKF", 59m, "ÖSD"), (singlesFs.SCP_JID16, singlesFs.SCP_JNAT16, singlesFs.SCP_JID17, singlesFs.SCP_JNAT17));
             // The judging referee sits in the panel and in the referee's slot.
             LorbeRexSegment pairs = entries.Event.Categories[1].Segments[0];
             Assert.Equal((57m, 0m, 57m), (pairs.SCP_JID01, pairs.SCP_JID02, pairs.SCP_JID16));

@@ -66,7 +66,7 @@ namespace TelsaLia.Tests
             XElement root = XDocument.Load(file).Root;
             Assert.Equal(55, root.Element("Clubs").Elements("Club").Count());
             Assert.Equal("Stjärnan <Gävle>", root.Element("Clubs").Elements("Club").ElementAt(1).Element("PCT_CNAME").Value);
-            Assert.Equal(new[] { "56", "Karin HOLM", "1" }, new[] { "PCT_ID", "PCT_CNAME", "PCT_CLBID" }.Select(x => root.Element("Officials").Elements("Official").First().Element(x).Value));
+            Assert.Equal(new[] { "56", "Karin HOLM", "1", "ÖSD" }, new[] { "PCT_ID", "PCT_CNAME", "PCT_CLBID", "PCT_REGNO" }.Select(x => root.Element("Officials").Elements("Official").First().Element(x).Value));
             Assert.Equal(54, root.Element("Officials").Elements("Official").Count());
         }
     }
