@@ -122,9 +122,11 @@ namespace TelsaLia
                 try
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(IndTALorbeRexSegmentSettings));
-                    System.IO.TextReader reader = new System.IO.StreamReader(xmlFile);
-                    Logger.Log("Deserialize '" + xmlFile + "'....");
-                    return (IndTALorbeRexSegmentSettings)serializer.Deserialize(reader);
+                    using (System.IO.TextReader reader = new System.IO.StreamReader(xmlFile))
+                    {
+                        Logger.Log("Deserialize '" + xmlFile + "'....");
+                        return (IndTALorbeRexSegmentSettings)serializer.Deserialize(reader);
+                    }
                 }
                 catch ( Exception ex)
                 {
@@ -370,10 +372,11 @@ namespace TelsaLia
                                 dicPerf[perf.PAR_ID] = new List<LorbeRexPerformance>() { perf };
                         }
                         // Participants are collected from every segment. A participant that
-                        // appears in several segments is added once per segment.
+                        // appears in several segments is added once, from its first segment.
                         foreach ( var par in seg.Participants )
                         {
-                            plist.Add(par);
+                            if (!plist.Exists(x => x.PAR_ID == par.PAR_ID))
+                                plist.Add(par);
                         }
                     }
                     // Participants are ordered by total place ascending. An unplaced participant

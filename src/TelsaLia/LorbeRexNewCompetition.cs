@@ -556,11 +556,11 @@ namespace TelsaLia
                                         int nrOfJudges = 0;
                                         foreach (JudgesForCategory.Judge j in jinfo.Judges)
                                         {
-                                            // Only the plain "pd" role counts towards SCP_NJUDGP;
-                                            // DrawJudges also puts "skd+pd" into panel slots. When
-                                            // the class has no officials entry, the reference
-                                            // value is kept.
-                                            if (j.Role.ToLower() == sIndTA_Judge)
+                                            // The roles DrawJudges puts into panel slots, "pd"
+                                            // and "skd+pd", count towards SCP_NJUDGP. When the
+                                            // class has no officials entry, the reference value
+                                            // is kept.
+                                            if (j.Role.ToLower() == sIndTA_Judge || j.Role.ToLower() == sIndTA_JudgingReferee)
                                                 nrOfJudges++;
                                         }
                                         segm.SCP_NJUDGP = (decimal)nrOfJudges;

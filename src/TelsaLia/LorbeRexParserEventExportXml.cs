@@ -60,9 +60,9 @@ namespace TelsaLia
         private static object GetNodeValue(Type typ, string val)
         {
             if (typ == typeof(string)) return val;
-            // Convert.ToDecimal parses with the current culture, so the decimal separator follows
-            // the machine's settings.
-            if (typ == typeof(decimal)) return Convert.ToDecimal(val);
+            // The export writes decimals with a point, so they are parsed with the invariant
+            // culture whatever the machine's settings.
+            if (typ == typeof(decimal)) return Convert.ToDecimal(val, System.Globalization.CultureInfo.InvariantCulture);
             // Only eight-digit year-month-day text is accepted. Any other form throws, and the
             // caller's catch keeps the default.
             if (typ == typeof(DateTime)) return DateTime.ParseExact(val, "yyyyMMdd", null);

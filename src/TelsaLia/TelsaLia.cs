@@ -317,9 +317,11 @@ namespace TelsaLia
                 // The resource name is the default namespace plus file name of the embedded
                 // template; if it is renamed the stream is null and the error path below returns
                 // an empty string.
-                Stream xmlStream = typeof(LorbeRexAllSegments).Assembly.GetManifestResourceStream("TelsaLia.ZaldanorImportTemplateAllSegments.xml");
-                string merged = c.CompileXml(xmlStream);
-                return merged;
+                using (Stream xmlStream = typeof(LorbeRexAllSegments).Assembly.GetManifestResourceStream("TelsaLia.ZaldanorImportTemplateAllSegments.xml"))
+                {
+                    string merged = c.CompileXml(xmlStream);
+                    return merged;
+                }
             }
             catch (Exception e)
             {
@@ -417,12 +419,11 @@ namespace TelsaLia
 
                 if (File.Exists(ZaldanorAllSegmentsXml))
                 {
-                    // If Deserialize throws, Close is not reached and the stream stays open until
-                    // it is finalized.
-                    FileStream fs = new FileStream(ZaldanorAllSegmentsXml, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    XmlSerializer xml = new XmlSerializer(typeof(XmlLorbeRexAllSegments));
-                    allSegments = (XmlLorbeRexAllSegments)xml.Deserialize(fs);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(ZaldanorAllSegmentsXml, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        XmlSerializer xml = new XmlSerializer(typeof(XmlLorbeRexAllSegments));
+                        allSegments = (XmlLorbeRexAllSegments)xml.Deserialize(fs);
+                    }
                 }
                 else
                 {
@@ -588,11 +589,7 @@ namespace TelsaLia
             }
         }
 
-        /// <summary>
-        /// Not serialized, so the time written by CreateAllSegmentsXml is not stored in the file
-        /// and is null after LoadAllSegmentsXml.
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string PerformanceTime
         {
             get
@@ -605,11 +602,7 @@ namespace TelsaLia
             }
         }
 
-        /// <summary>
-        /// Also not serialized; a loaded file never carries the half time computed when it was
-        /// written.
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string PerformanceHalfTime
         {
             get

@@ -50,6 +50,8 @@ namespace TelsaLia.Tests
             Assert.Equal("Pairs - Junior - Team/Couple", pairs.ZALDANORClass);
             Assert.Equal(new[] { "Short Program", "Free Skating" }, pairs.Segments.Select(x => x.Name));
             Assert.NotNull(pairs.GetSegment("FS"));
+            LorbeRexAllSegmentsCategorySegment juniorSp = overview.GetCategory("SJF").GetSegment("SP");
+            Assert.Equal(("160", "80"), (juniorSp.PerformanceTime, juniorSp.PerformanceHalfTime));
             Assert.Null(overview.GetCategory("XXX"));
         }
 
@@ -148,6 +150,8 @@ namespace TelsaLia.Tests
             LorbeRexSegment pairsFs = cats[1].Segments.Single();
             Assert.Equal(("210", "00:03:30", "00:06:00", "00:02:20"), (pairsFs.SCP_OFPTIM, pairsFs.TimeSchedule.TIM_PERFOR, pairsFs.TimeSchedule.TIM_WARMUP, pairsFs.TimeSchedule.TIM_JUDFST));
             Assert.Equal("COU", pairsFs.Participants[0].PersonCoupleTeam.PCT_TYPE);
+            // The judging referee sits in the panel, so counts as a judge.
+            Assert.Equal(1m, pairsFs.SCP_NJUDGP);
 
             LorbeRexSegment synchro = cats[2].Segments.Single();
             Assert.Equal(("00:00:00", "00:01:00", 5m, -1m), (synchro.TimeSchedule.TIM_WARMUP, synchro.TimeSchedule.TIM_INTROD, synchro.SCP_DEMJ02, synchro.SCP_DEMJ03));
@@ -223,6 +227,13 @@ namespace TelsaLia.Tests
             LorbeRexPerformance fs = cat.GetSegment(2m).Performances[0];
             Assert.Equal((36.20m, 100m, 100m, 50m), (fs.PRF_POINTS, fs.PRF_DED02, fs.PRF_DED05, fs.PRF_BONUSP));
             Assert.Equal("Stjärnan Gävle", db.Event.GetClub(2m).PCT_CNAME);
+
+            // Decimals are read with a point whatever the machine's culture.
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try { db = LorbeRexParserEventExportXml.ParseLorbeRexExport(TestFiles.Data("eventexport.xml")); }
+            finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
+            Assert.Equal(61.30m, db.Event.Categories[0].Segments[0].Participants[0].PAR_TPOINT);
         }
 
         [Fact]
@@ -240,6 +251,7 @@ namespace TelsaLia.Tests
             IndTAEntriesImportClassDiscipline cd = Assert.Single(results.ClassDisciplines);
             Assert.Equal(("Ungdom 13 Flickor", "Singelåkning"), (cd.Class, cd.Discipline));
 
+            // Both skaters are listed in both segments, and each gets one result.
             Assert.Equal(new[] { "Bea DAHL", "Anna BERG" }, cd.Results.Select(x => x.Name));
             IndTAEntriesImportClassDisciplineResult anna = cd.Results[1];
             Assert.Equal((2m, 61.30m, "1001"), (anna.TotalRank, anna.TotalScore, anna.IdrottOnlineID));
