@@ -183,7 +183,7 @@ namespace TelsaLia
                 if ( indTAClassDiscipline.Discipline.ToLower() == "synkroniserad konståkning" )
                 {
                     List<IndTAEntriesExportClassDisciplinePerson> persons = new List<IndTAEntriesExportClassDisciplinePerson>();
-                    if (indTAClassDiscipline.Teams.Length > 0)
+                    if (indTAClassDiscipline.Teams != null && indTAClassDiscipline.Teams.Length > 0)
                     {
                         foreach (IndTAEntriesExportClassDisciplineTeamsTeam indTATeam in indTAClassDiscipline.Teams)
                         {

@@ -82,7 +82,7 @@ namespace TelsaLia.Tests
 
             Assert.Equal("Vårpokalen & Co", export.CompetitionHeader.CompetitionName);
             Assert.Equal(new System.DateTime(2026, 3, 15), export.CompetitionHeader.CompetitionEnd);
-            Assert.Equal(4, export.ClassDisciplines.Length);
+            Assert.Equal(5, export.ClassDisciplines.Length);
             IndTAEntriesExportClassDisciplinePerson anna = export.ClassDisciplines[0].Persons[0];
             Assert.Equal(new System.DateTime(2013, 2, 3), anna.BirthDate);
             Assert.Equal("ÖSD", anna.District.DistrictShort);
@@ -95,6 +95,8 @@ namespace TelsaLia.Tests
             Assert.Equal("3001", teams[0].IdrottOnlineID);
             Assert.Equal("TSU", teams[0].Organization.OrganizationShort);
             Assert.Equal("I3;L2;Pa4", teams[0].PPCEntries[0].PPC);
+            // A synchro class that no team has entered has no Teams element.
+            Assert.Empty(export.ClassDisciplines[4].Persons);
         }
 
         [Fact]
