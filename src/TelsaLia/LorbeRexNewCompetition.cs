@@ -86,7 +86,7 @@ namespace TelsaLia
                     EVT_CALCTM = @"B",
                     EVT_CMPTYP = @"P",
                     EVT_DJN = @" ",
-                    EVT_ID = (Decimal)1,
+                    EVT_ID = 1,
                     EVT_NAME = IndTAExport.CompetitionHeader.CompetitionName,
                     EVT_LNAME = IndTAExport.CompetitionHeader.CompetitionName,
                     EVT_PLACE = IndTAExport.CompetitionHeader.CompetitionPlace,
@@ -347,20 +347,20 @@ namespace TelsaLia
                                 CAT.CAT_TYPE = mapDiscipline.ZALDANORTypeLevelGender[0].ToString();
                                 CAT.CAT_LEVEL = mapDiscipline.ZALDANORTypeLevelGender[1].ToString();
                                 CAT.CAT_GENDER = mapDiscipline.ZALDANORTypeLevelGender[2].ToString();
-                                CAT.EVT_ID = (Decimal)1;
+                                CAT.EVT_ID = 1;
                                 CAT.CAT_STAT = "B";
                                 CAT.CAT_NAME = mapDiscipline.IndTAClass;
 
                                 // Never zero here, because classes without persons were skipped
                                 // above.
-                                CAT.CAT_NENT = (decimal)cd.Persons.Length;
-                                CAT.CAT_NPAR = (decimal)cd.Persons.Length;
+                                CAT.CAT_NENT = cd.Persons.Length;
+                                CAT.CAT_NPAR = cd.Persons.Length;
 
                                 // CAT_SCPIDX ska sättas med korrekt värde
-                                CAT.CAT_SCPID1 = (decimal)SCP_ID;
+                                CAT.CAT_SCPID1 = SCP_ID;
                                 CAT.CAT_EXTDT = cd.Discipline + ";" + CAT_ID.ToString();
                                 if (mapDiscipline.Segments.Count == 2)
-                                    CAT.CAT_SCPID2 = (decimal)SCP_ID + 1;
+                                    CAT.CAT_SCPID2 = SCP_ID + 1;
                                 // Create Segment(s)
                                 int SegmentNr = 1;
                                 LorbeRexCategory allsegmscat = AllSegments.GetCategory(mapDiscipline.ZALDANORTypeLevelGender);
@@ -388,15 +388,15 @@ namespace TelsaLia
                                     // values; other types keep those from AllSegments.
                                     if (CAT.CAT_TYPE == @"D")
                                     {
-                                        segm.SCP_DEMJ01 = (decimal)0.00;
-                                        segm.SCP_DEMJ02 = (decimal)8.00;
-                                        segm.SCP_DEMJ03 = (decimal)12.00;
+                                        segm.SCP_DEMJ01 = 0;
+                                        segm.SCP_DEMJ02 = 8;
+                                        segm.SCP_DEMJ03 = 12;
                                     }
                                     else if (CAT.CAT_TYPE == @"T")
                                     {
-                                        segm.SCP_DEMJ01 = (decimal)0.00;
-                                        segm.SCP_DEMJ02 = (decimal)5.00;
-                                        segm.SCP_DEMJ03 = (decimal)-1;
+                                        segm.SCP_DEMJ01 = 0;
+                                        segm.SCP_DEMJ02 = 5;
+                                        segm.SCP_DEMJ03 = -1;
                                     }
 
                                     // Only four name and id slots exist. A fifth segment is still
@@ -404,22 +404,22 @@ namespace TelsaLia
                                     if (SegmentNr == 1)
                                     {
                                         CAT.CAT_SCPSN1 = segm.SCP_SNAM;
-                                        CAT.CAT_SCPID1 = (decimal)SCP_ID;
+                                        CAT.CAT_SCPID1 = SCP_ID;
                                     }
                                     if (SegmentNr == 2)
                                     {
                                         CAT.CAT_SCPSN2 = segm.SCP_SNAM;
-                                        CAT.CAT_SCPID2 = (decimal)SCP_ID;
+                                        CAT.CAT_SCPID2 = SCP_ID;
                                     }
                                     if (SegmentNr == 3)
                                     {
                                         CAT.CAT_SCPSN3 = segm.SCP_SNAM;
-                                        CAT.CAT_SCPID3 = (decimal)SCP_ID;
+                                        CAT.CAT_SCPID3 = SCP_ID;
                                     }
                                     if (SegmentNr == 4)
                                     {
                                         CAT.CAT_SCPSN4 = segm.SCP_SNAM;
-                                        CAT.CAT_SCPID4 = (decimal)SCP_ID;
+                                        CAT.CAT_SCPID4 = SCP_ID;
                                     }
 
                                     segm.CAT_ID = CAT_ID;
@@ -429,7 +429,7 @@ namespace TelsaLia
                                     // Only a short name of "sp", in any case, makes a short
                                     // segment; every other name is free.
                                     segm.SCP_TYPE = segm.SCP_SNAM.ToLower() == "sp" ? "S" : "F";
-                                    segm.SCP_NWCAT = (decimal)SegmentNr;
+                                    segm.SCP_NWCAT = SegmentNr;
                                     segm.SCP_MPRIO = SegmentNr.ToString();
                                     if (!String.IsNullOrWhiteSpace(s.PerfTime))
                                     {
@@ -563,7 +563,7 @@ namespace TelsaLia
                                             if (j.Role.ToLower() == sIndTA_Judge || j.Role.ToLower() == sIndTA_JudgingReferee)
                                                 nrOfJudges++;
                                         }
-                                        segm.SCP_NJUDGP = (decimal)nrOfJudges;
+                                        segm.SCP_NJUDGP = nrOfJudges;
                                     }
                                     catch
                                     {
@@ -736,19 +736,19 @@ namespace TelsaLia
                                     {
                                         foreach (LorbeRexSegment s in CAT.Segments)
                                         {
-                                            s.TimeSchedule.TIM_NUMPAR = (decimal)NrParticipants;
+                                            s.TimeSchedule.TIM_NUMPAR = NrParticipants;
                                             // These thresholds depend on the number of
                                             // first-segment warm-up groups. More than 2 sets
                                             // RAGNM1 to 2, more than 4 sets RAGNM2 to 4, and so
                                             // on; five groups give RAGNM1 2 and RAGNM2 4.
                                             if (CAT.WarmupGroupsFirstSegment.Count > 8)
-                                                s.TimeSchedule.TIM_RAGNM4 = (decimal)8;
+                                                s.TimeSchedule.TIM_RAGNM4 = 8;
                                             if (CAT.WarmupGroupsFirstSegment.Count > 6)
-                                                s.TimeSchedule.TIM_RAGNM3 = (decimal)6;
+                                                s.TimeSchedule.TIM_RAGNM3 = 6;
                                             if (CAT.WarmupGroupsFirstSegment.Count > 4)
-                                                s.TimeSchedule.TIM_RAGNM2 = (decimal)4;
+                                                s.TimeSchedule.TIM_RAGNM2 = 4;
                                             if (CAT.WarmupGroupsFirstSegment.Count > 2)
-                                                s.TimeSchedule.TIM_RAGNM1 = (decimal)2;
+                                                s.TimeSchedule.TIM_RAGNM1 = 2;
                                         }
                                     }
 
@@ -930,36 +930,36 @@ namespace TelsaLia
 
                 // All ten slots are zeroed first, so a shorter list leaves no old counts behind.
                 // Groups beyond the tenth are returned but not written.
-                segm.SCP_WUG01 = (decimal)0.00;
-                segm.SCP_WUG02 = (decimal)0.00;
-                segm.SCP_WUG03 = (decimal)0.00;
-                segm.SCP_WUG04 = (decimal)0.00;
-                segm.SCP_WUG05 = (decimal)0.00;
-                segm.SCP_WUG06 = (decimal)0.00;
-                segm.SCP_WUG07 = (decimal)0.00;
-                segm.SCP_WUG08 = (decimal)0.00;
-                segm.SCP_WUG09 = (decimal)0.00;
-                segm.SCP_WUG10 = (decimal)0.00;
+                segm.SCP_WUG01 = 0;
+                segm.SCP_WUG02 = 0;
+                segm.SCP_WUG03 = 0;
+                segm.SCP_WUG04 = 0;
+                segm.SCP_WUG05 = 0;
+                segm.SCP_WUG06 = 0;
+                segm.SCP_WUG07 = 0;
+                segm.SCP_WUG08 = 0;
+                segm.SCP_WUG09 = 0;
+                segm.SCP_WUG10 = 0;
                 if (skatersWug.Count > 9)
-                    segm.SCP_WUG10 = (decimal)skatersWug[9];
+                    segm.SCP_WUG10 = skatersWug[9];
                 if (skatersWug.Count > 8)
-                    segm.SCP_WUG09 = (decimal)skatersWug[8];
+                    segm.SCP_WUG09 = skatersWug[8];
                 if (skatersWug.Count > 7)
-                    segm.SCP_WUG08 = (decimal)skatersWug[7];
+                    segm.SCP_WUG08 = skatersWug[7];
                 if (skatersWug.Count > 6)
-                    segm.SCP_WUG07 = (decimal)skatersWug[6];
+                    segm.SCP_WUG07 = skatersWug[6];
                 if (skatersWug.Count > 5)
-                    segm.SCP_WUG06 = (decimal)skatersWug[5];
+                    segm.SCP_WUG06 = skatersWug[5];
                 if (skatersWug.Count > 4)
-                    segm.SCP_WUG05 = (decimal)skatersWug[4];
+                    segm.SCP_WUG05 = skatersWug[4];
                 if (skatersWug.Count > 3)
-                    segm.SCP_WUG04 = (decimal)skatersWug[3];
+                    segm.SCP_WUG04 = skatersWug[3];
                 if (skatersWug.Count > 2)
-                    segm.SCP_WUG03 = (decimal)skatersWug[2];
+                    segm.SCP_WUG03 = skatersWug[2];
                 if (skatersWug.Count > 1)
-                    segm.SCP_WUG02 = (decimal)skatersWug[1];
+                    segm.SCP_WUG02 = skatersWug[1];
                 if (skatersWug.Count > 0)
-                    segm.SCP_WUG01 = (decimal)skatersWug[0];
+                    segm.SCP_WUG01 = skatersWug[0];
             }
             return skatersWug;
         }
@@ -1198,8 +1198,8 @@ namespace TelsaLia
                             // 1, so numbers run 1..n with no gaps or repeats. Only the first
                             // segment gets performances, and PRF_ID keeps counting across
                             // categories.
-                            p.PRF_STNUM = (decimal)(startpos + 1);
-                            p.PRF_STGNUM = (decimal)GetWarmupGroup(list, startpos + 1);
+                            p.PRF_STNUM = startpos + 1;
+                            p.PRF_STGNUM = GetWarmupGroup(list, startpos + 1);
                             cat.Segments[0].Performances.Add(p);
                         }
                     }
