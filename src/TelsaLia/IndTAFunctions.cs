@@ -44,8 +44,7 @@ namespace TelsaLia
                         // comes before the FS segment in the list.
                         if (indtaDiscClass.ShortProgram )
                         {
-                            LorbeRexAllSegmentsCategorySegment segm = null;
-                            segm = category.GetSegment("SP");
+                            LorbeRexAllSegmentsCategorySegment segm = category.GetSegment("SP");
                             if (segm != null)
                             {
                                 IndTALorbeRexSegment  indtaSeg = new IndTALorbeRexSegment();
@@ -62,8 +61,7 @@ namespace TelsaLia
                         }
                         if (indtaDiscClass.FreeSkating)
                         {
-                            LorbeRexAllSegmentsCategorySegment segm = null;
-                            segm = category.GetSegment("FS");
+                            LorbeRexAllSegmentsCategorySegment segm = category.GetSegment("FS");
                             if (segm != null)
                             {
                                 IndTALorbeRexSegment indtaSeg = new IndTALorbeRexSegment();

@@ -575,8 +575,7 @@ namespace TelsaLia
 
                                 if (cd.Persons != null)
                                 {
-                                    int part = cd.Persons.Length;
-                                    for (int i = 0; i < part; ++i)
+                                    for (int i = 0; i < cd.Persons.Length; ++i)
                                     {
                                         IndTAEntriesExportClassDisciplinePerson person = cd.Persons[i];
                                         LorbeRexParticipant par = new LorbeRexParticipant();
@@ -1274,23 +1273,20 @@ namespace TelsaLia
                 // Registers the copy under the key "ZALDANOR" for the template.
                 Compiler blissXmlCompiler = new Compiler().AddKey("ZALDANOR", copy);
 
-                XmlDocument xmlDoc = null;
-                string savepath = "", newFilenmame = "";
                 using (Stream stream = typeof(LorbeRexNewCompetition).Assembly.GetManifestResourceStream(@"TelsaLia.ZaldanorImportTemplate.xml"))
                 {
                     string Filedata = blissXmlCompiler.CompileXml(stream);
                     // Save
-                    xmlDoc = new XmlDocument();
+                    XmlDocument xmlDoc = new XmlDocument();
                     // Parsing checks that the compiled text is well-formed XML. If it is not, this
                     // throws, nothing is written and the method returns false.
                     xmlDoc.LoadXml(Filedata);
-                    savepath = outXmlFileFolder;
                     // The folder is joined by plain concatenation, so it must end with a path
                     // separator. "C:\out\" and event "Cup" give "C:\out\LorbeRexImport_Cup.xml".
-                    newFilenmame = $@"{savepath}LorbeRexImport_{eventName}.xml";
-                    xmlDoc.Save(newFilenmame);
-                    Logger.Log($"Created '{newFilenmame}'");
-                    OutputXmlFile = newFilenmame;
+                    string newFilename = $@"{outXmlFileFolder}LorbeRexImport_{eventName}.xml";
+                    xmlDoc.Save(newFilename);
+                    Logger.Log($"Created '{newFilename}'");
+                    OutputXmlFile = newFilename;
                     return true;
                 }
             }

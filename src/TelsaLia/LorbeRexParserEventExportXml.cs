@@ -22,7 +22,6 @@ namespace TelsaLia
         {
             try
             {
-                ZaldanorCalcDB = null;
                 ZaldanorCalcDB = new LorbeRexDatabase();
                 if (File.Exists(file))
                 {

@@ -248,8 +248,7 @@ namespace TelsaLia
                                 }
                                 else
                                 {
-                                    LorbeRexSegment s = null;
-                                    s = new LorbeRexSegment()
+                                    LorbeRexSegment s = new LorbeRexSegment()
                                     {
                                         SCP_ID = seg,
                                         SCP_NAME = "Short Program",
@@ -319,8 +318,7 @@ namespace TelsaLia
                 // an empty string.
                 using (Stream xmlStream = typeof(LorbeRexAllSegments).Assembly.GetManifestResourceStream("TelsaLia.ZaldanorImportTemplateAllSegments.xml"))
                 {
-                    string merged = c.CompileXml(xmlStream);
-                    return merged;
+                    return c.CompileXml(xmlStream);
                 }
             }
             catch (Exception e)

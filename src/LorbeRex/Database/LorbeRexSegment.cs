@@ -403,10 +403,8 @@ namespace LorbeRex.Database
                 }
                 // Yields 32 lowercase hex characters, two for each of the 16 digest bytes.
                 // Comparing against a value from elsewhere only matches if that side also uses
-                // lowercase.
-                var hash = GetMd5Hash(md5Hash, choreoElementSecuenceString);
-                // Replaces any earlier SCP_CHKSET. SCP_CHKELM is not touched here.
-                this.SCP_CHKSET = hash;
+                // lowercase. This replaces any earlier SCP_CHKSET. SCP_CHKELM is not touched here.
+                this.SCP_CHKSET = GetMd5Hash(md5Hash, choreoElementSecuenceString);
             }
         }
 
