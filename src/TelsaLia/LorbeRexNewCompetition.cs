@@ -1271,11 +1271,11 @@ namespace TelsaLia
                 }
 
                 // Registers the copy under the key "ZALDANOR" for the template.
-                Compiler blissXmlCompiler = new Compiler().AddKey("ZALDANOR", copy);
+                Compiler xmlCompiler = new Compiler().AddKey("ZALDANOR", copy);
 
                 using (Stream stream = typeof(LorbeRexNewCompetition).Assembly.GetManifestResourceStream(@"TelsaLia.ZaldanorImportTemplate.xml"))
                 {
-                    string Filedata = blissXmlCompiler.CompileXml(stream);
+                    string Filedata = xmlCompiler.CompileXml(stream);
                     // Save
                     XmlDocument xmlDoc = new XmlDocument();
                     // Parsing checks that the compiled text is well-formed XML. If it is not, this

@@ -483,9 +483,9 @@ namespace TelsaLia
     {
         private System.Collections.Generic.List<LorbeRexAllSegmentsCategorySegment> segmentsField;
 
-        private string zaldaNorTypeLevelGenderField;
+        private string zaldanorTypeLevelGenderField;
 
-        private string zaldaNorClassField;
+        private string zaldanorClassField;
 
         [System.Xml.Serialization.XmlArrayItemAttribute("Segment", IsNullable = false)]
         public System.Collections.Generic.List<LorbeRexAllSegmentsCategorySegment> Segments
@@ -505,11 +505,11 @@ namespace TelsaLia
         {
             get
             {
-                return this.zaldaNorTypeLevelGenderField;
+                return this.zaldanorTypeLevelGenderField;
             }
             set
             {
-                this.zaldaNorTypeLevelGenderField = value;
+                this.zaldanorTypeLevelGenderField = value;
             }
         }
 
@@ -518,11 +518,11 @@ namespace TelsaLia
         {
             get
             {
-                return this.zaldaNorClassField;
+                return this.zaldanorClassField;
             }
             set
             {
-                this.zaldaNorClassField = value;
+                this.zaldanorClassField = value;
             }
         }
 
