@@ -22,7 +22,7 @@ int Fail(string step)
     return 1;
 }
 
-// Jobs 1 to 3: the all-segments competition, its import file for the calc and the overview file.
+// The all-segments competition, its import file for the calc and the overview file.
 LorbeRexDatabase allSegments = LorbeRexAllSegments.CreateAllSegmentsDatabases("P")[0];
 string allSegmentsImport = output + Settings.LorbeRexAllCategoriesImportXml;
 File.WriteAllText(allSegmentsImport, LorbeRexAllSegments.CreateAllSegmentsLorbeRexImportXml(allSegments));
@@ -31,7 +31,7 @@ string overview = output + Settings.LorbeRexAllCategoriesXml;
 LorbeRexAllSegments.CreateAllSegmentsXml(allSegments, overview);
 Console.WriteLine(overview);
 
-// Job 4: the mapping file from the class list workbook; then, as a user does, set the largest
+// The mapping file from the class list workbook; then, as a user does, set the largest
 // warm-up group of each discipline, which the generated file leaves at 0.
 string mappingFile = output + Settings.IndTALorbeRexSegmentsMappingXml;
 if (!IndTAFunctions.CreateIndTAZaldanorSegmentMappingXML(Path.Combine(sample, "classes.xls"), overview, mappingFile))
@@ -43,7 +43,7 @@ foreach (XElement discipline in mappingXml.Descendants("Discipline"))
 mappingXml.Save(mappingFile);
 Console.WriteLine(mappingFile);
 
-// Jobs 5 to 9: the competition from the entries export, the draws and its import file.
+// The competition from the entries export, the draws and its import file.
 IndTAEntriesExport export = IndTAFunctions.GetIndTAExportEntries(Path.Combine(sample, "entries.xml"));
 LorbeRexImportEntries entries = LorbeRexNewCompetition.Create(export, IndTAFunctions.LoadIndTAZaldanorMappings(mappingFile), allSegments);
 if (entries == null)
@@ -58,7 +58,7 @@ if (!LorbeRexNewCompetition.GenerateLorbeRexImportXml(entries, output, ref compe
     return Fail("competition import file");
 Console.WriteLine(competitionImport);
 
-// Jobs 10 and 11: the calc's event export after the competition, and the results file.
+// The calc's event export after the competition, and the results file.
 LorbeRexDatabase results = LorbeRexParserEventExportXml.ParseLorbeRexExport(Path.Combine(sample, "eventexport.xml"));
 string resultsFile = output + "IndTAResultImport_" + LorbeRexNewCompetition.MakeValidFileName(results.Event.EVT_NAME) + ".xml";
 if (!IndTAFunctions.CreateIndTAResultImportXml(results, resultsFile))

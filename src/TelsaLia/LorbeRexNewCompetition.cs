@@ -536,7 +536,7 @@ namespace TelsaLia
                                     // the timing id to reach the file.
                                     segm.TimeSchedule.TIM_DATE = me.Event.EVT_BEGDAT.AddDays(-1);
 
-                                    // 2.5.1 : Disciplin slut arbetsställning
+                                    // Disciplin slut arbetsställning
                                     if (SegmentNr == 1)
                                         segm.SCP_STAT = "B";
                                     else
